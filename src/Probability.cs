@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using System.Collections.Generic;
 using System.Linq;
 
 public class Probability : MonoBehaviour
@@ -25,9 +24,7 @@ public class Probability : MonoBehaviour
         }
         else if (obj.Length == prob.Length + 1)
         {
-            var probList = new List<int>();
-
-            probList = prob.Select(value => (int)(value * 100)).ToList();
+            var probList = prob.Select(value => (int)(value * 100)).ToList();
 
 
             probList.Add(100);
